@@ -1,0 +1,31 @@
+namespace TransferLibrary
+{
+    public partial class tNippon
+    {
+        public partial class KeyValueEntry
+        {
+            public string Name
+            {
+                get
+                {
+                    return nof;
+                }
+                set
+                {
+                    nof = value;
+                }
+            }
+            public string deger
+            {
+                get
+                {
+                    return nog;
+                }
+                set
+                {
+                    nog = value;
+                }
+            }
+        }
+    }
+}
