@@ -4,6 +4,9 @@ namespace TransferLibrary
     {
         public partial class KeyValueEntry
         {
+            string nof;
+            string nog;
+
             public string Name
             {
                 get
