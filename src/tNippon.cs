@@ -4,29 +4,29 @@ namespace TransferLibrary
     {
         public partial class KeyValueEntry
         {
-            string nof;
-            string nog;
+            string Name_;
+            string deger_;
 
             public string Name
             {
                 get
                 {
-                    return nof;
+                    return Name_;
                 }
                 set
                 {
-                    nof = value;
+                    Name_ = value;
                 }
             }
             public string deger
             {
                 get
                 {
-                    return nog;
+                    return deger_;
                 }
                 set
                 {
-                    nog = value;
+                    deger_ = value;
                 }
             }
         }
